@@ -294,7 +294,7 @@ namespace JSSearch
 			this.panel36.BackColor = System.Drawing.Color.Lavender;
 			this.panel36.Location = new System.Drawing.Point(0, 46);
 			this.panel36.Name = "panel36";
-			this.panel36.Size = new System.Drawing.Size(65535, 1);
+			this.panel36.Size = new System.Drawing.Size(32767, 1);
 			this.panel36.TabIndex = 53;
 			// 
 			// txtFreeWord2
@@ -322,7 +322,7 @@ namespace JSSearch
 			this.panel27.BackColor = System.Drawing.Color.SkyBlue;
 			this.panel27.Location = new System.Drawing.Point(0, 193);
 			this.panel27.Name = "panel27";
-			this.panel27.Size = new System.Drawing.Size(65535, 1);
+			this.panel27.Size = new System.Drawing.Size(32767, 1);
 			this.panel27.TabIndex = 48;
 			// 
 			// label18
@@ -357,7 +357,7 @@ namespace JSSearch
 			this.panel26.BackColor = System.Drawing.Color.SkyBlue;
 			this.panel26.Location = new System.Drawing.Point(0, 159);
 			this.panel26.Name = "panel26";
-			this.panel26.Size = new System.Drawing.Size(65535, 1);
+			this.panel26.Size = new System.Drawing.Size(32767, 1);
 			this.panel26.TabIndex = 42;
 			// 
 			// panel24
@@ -563,7 +563,7 @@ namespace JSSearch
 			this.panel19.BackColor = System.Drawing.Color.SkyBlue;
 			this.panel19.Location = new System.Drawing.Point(0, 69);
 			this.panel19.Name = "panel19";
-			this.panel19.Size = new System.Drawing.Size(65535, 1);
+			this.panel19.Size = new System.Drawing.Size(32767, 1);
 			this.panel19.TabIndex = 28;
 			// 
 			// panel17
@@ -571,7 +571,7 @@ namespace JSSearch
 			this.panel17.BackColor = System.Drawing.Color.SkyBlue;
 			this.panel17.Location = new System.Drawing.Point(0, 23);
 			this.panel17.Name = "panel17";
-			this.panel17.Size = new System.Drawing.Size(65535, 1);
+			this.panel17.Size = new System.Drawing.Size(32767, 1);
 			this.panel17.TabIndex = 27;
 			// 
 			// chk焼却溶融等
@@ -751,7 +751,7 @@ namespace JSSearch
 			this.panel18.BackColor = System.Drawing.Color.SkyBlue;
 			this.panel18.Location = new System.Drawing.Point(0, 252);
 			this.panel18.Name = "panel18";
-			this.panel18.Size = new System.Drawing.Size(65535, 1);
+			this.panel18.Size = new System.Drawing.Size(32767, 1);
 			this.panel18.TabIndex = 10;
 			// 
 			// panel9

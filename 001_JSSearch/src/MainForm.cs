@@ -86,6 +86,12 @@ namespace JSSearch
 		{
 			InitializeComponent();
 
+			// Mono lays out a StatusStrip without items at height 0, which breaks the stacking of
+			// the panels added after it (the chart screen comes to the front), so the designer's
+			// height is kept.
+			statusStrip1.AutoSize = false;
+			statusStrip1.Height = 22;
+
 			int monWidth, monHeight;
 			Rectangle r;
 
@@ -208,7 +214,7 @@ namespace JSSearch
 			// 設定がそろったのでセット完了
 			cyvoriaCorpSelector.SetColumnLookup(0, prefsLookupS);
 			cyvoriaCorpSelector.SetColumnLookup(1, corpsLookup);
-			cyvoriaCorpSelector.SetColumnType(2, LanmeVik.CYVORIATableViewer.ColumnType.Check);
+			cyvoriaCorpSelector.SetColumnType(2, LanmeVik.CYVORIATableViewer.ColumnType.Select);
 			cyvoriaCorpSelector.EndInit();
 
 			// リストを初期状態で有効にする
@@ -245,21 +251,21 @@ namespace JSSearch
 			cyvoriaResultList.SetColumnAlign(6, LanmeVik.CYVORIATextAlign.Right);
 			cyvoriaResultList.SetColumnAlign(7, LanmeVik.CYVORIATextAlign.Center);
 
-			cyvoriaResultList.SetColumnType(0, LanmeVik.CYVORIATableViewer.ColumnType.IntegerItem);
-			cyvoriaResultList.SetColumnType(1, LanmeVik.CYVORIATableViewer.ColumnType.Text);
+			cyvoriaResultList.SetColumnType(0, LanmeVik.CYVORIATableViewer.ColumnType.Integer);
+			cyvoriaResultList.SetColumnType(1, LanmeVik.CYVORIATableViewer.ColumnType.Date);
 			cyvoriaResultList.SetColumnType(2, LanmeVik.CYVORIATableViewer.ColumnType.Lookup);
 			cyvoriaResultList.SetColumnType(3, LanmeVik.CYVORIATableViewer.ColumnType.Lookup);
-			cyvoriaResultList.SetColumnType(4, LanmeVik.CYVORIATableViewer.ColumnType.TextString);
+			cyvoriaResultList.SetColumnType(4, LanmeVik.CYVORIATableViewer.ColumnType.String);
 			cyvoriaResultList.SetColumnType(5, LanmeVik.CYVORIATableViewer.ColumnType.Lookup);
-			cyvoriaResultList.SetColumnType(6, LanmeVik.CYVORIATableViewer.ColumnType.IntegerItem);
-			cyvoriaResultList.SetColumnType(7, LanmeVik.CYVORIATableViewer.ColumnType.Text);
-			cyvoriaResultList.SetColumnType(8,  LanmeVik.CYVORIATableViewer.ColumnType.IntegerItem);
-			cyvoriaResultList.SetColumnType(9,  LanmeVik.CYVORIATableViewer.ColumnType.IntegerItem);
-			cyvoriaResultList.SetColumnType(10, LanmeVik.CYVORIATableViewer.ColumnType.IntegerItem);
-			cyvoriaResultList.SetColumnType(11, LanmeVik.CYVORIATableViewer.ColumnType.IntegerItem);
-			cyvoriaResultList.SetColumnType(12, LanmeVik.CYVORIATableViewer.ColumnType.IntegerItem);
-			cyvoriaResultList.SetColumnType(13, LanmeVik.CYVORIATableViewer.ColumnType.IntegerItem);
-			cyvoriaResultList.SetColumnType(14, LanmeVik.CYVORIATableViewer.ColumnType.IntegerItem);
+			cyvoriaResultList.SetColumnType(6, LanmeVik.CYVORIATableViewer.ColumnType.Integer);
+			cyvoriaResultList.SetColumnType(7, LanmeVik.CYVORIATableViewer.ColumnType.Date);
+			cyvoriaResultList.SetColumnType(8,  LanmeVik.CYVORIATableViewer.ColumnType.Integer);
+			cyvoriaResultList.SetColumnType(9,  LanmeVik.CYVORIATableViewer.ColumnType.Integer);
+			cyvoriaResultList.SetColumnType(10, LanmeVik.CYVORIATableViewer.ColumnType.Integer);
+			cyvoriaResultList.SetColumnType(11, LanmeVik.CYVORIATableViewer.ColumnType.Integer);
+			cyvoriaResultList.SetColumnType(12, LanmeVik.CYVORIATableViewer.ColumnType.Integer);
+			cyvoriaResultList.SetColumnType(13, LanmeVik.CYVORIATableViewer.ColumnType.Integer);
+			cyvoriaResultList.SetColumnType(14, LanmeVik.CYVORIATableViewer.ColumnType.Integer);
 
 			cyvoriaResultList.SetColumnLookup(2, prefsLookupL);
 			cyvoriaResultList.SetColumnLookup(3, corpsLookup);
@@ -938,7 +944,7 @@ namespace JSSearch
 			}
 			
 			int c = 0;
-			if (!cyvoriaResultList.GetHeaderCellAt(e.X, e.Y, ref c))
+			if (!cyvoriaResultList.GetHeaderCellAt(e.X, e.Y, out c))
 			{
 				return;
 			}
