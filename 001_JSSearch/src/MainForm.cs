@@ -1168,7 +1168,7 @@ namespace JSSearch
 
 		/// <summary>
 		/// Rewrites the direct year input into its normalised form, for example "1990 - 1995,,2000"
-		/// becomes "1990-1995,2000" and "1990-" becomes "1990-2014". It returns false only for a
+		/// becomes "1990-1995,2000" and "1990-" becomes "1990-2018". It returns false only for a
 		/// non-blank piece that does not parse. Empty pieces are dropped.
 		/// </summary>
 		private bool Adjust入札日()
@@ -1505,14 +1505,14 @@ namespace JSSearch
 
 		/// <summary>
 		/// Parses one piece of the direct year input: "YYYY", "YYYY-YYYY", "YYYY-" or "-YYYY". A
-		/// missing side of a range keeps the default 1975 or 2014, so "1990-" means 1990 to 2014.
+		/// missing side of a range keeps the default 1975 or 2018, so "1990-" means 1990 to 2018.
 		/// Each year must have four digits. Blank or a lone "-" returns false, and callers treat
 		/// that as "skip".
 		/// </summary>
 		private bool Parse年度(string s, out int sta, out int end)
 		{
 			sta = 1975;
-			end = 2014;
+			end = 2018;
 
 			// Spaces are removed first, so "1990 - 1995" parses the same as "1990-1995".
 			s = s.Replace(" ", "");

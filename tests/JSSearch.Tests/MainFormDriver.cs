@@ -83,6 +83,17 @@ namespace JSSearch.Tests
             return texts;
         }
 
+        /// <summary>The texts of one column in the rows a viewer shows.</summary>
+        public static string[] Shown(LanmeVik.CYVORIATableViewer viewer, int col)
+        {
+            int n = (int)Private(viewer, "nVisRow");
+            int[] rows = (int[])Private(viewer, "visibleRows");
+            string[] texts = new string[n];
+            for (int i = 0; i < n; i++)
+                texts[i] = viewer.GetAsText(col, rows == null ? i : rows[i]);
+            return texts;
+        }
+
         /// <summary>
         /// Runs the action and returns the text of the message box it shows, closing the box.
         /// </summary>

@@ -12,8 +12,9 @@ namespace JSSearch.Tests
             {
                 CYVORIATableViewer corps = app.Get<CYVORIATableViewer>("cyvoriaCorpSelector");
                 Assert.True(app.Get<bool>("isSampleMode"));
-                Assert.Equal(26, (int)MainFormDriver.Private(corps, "nVisRow"));
-                Assert.Equal("札幌市", corps.GetAsText(1, 0));
+                string[] shown = MainFormDriver.Shown(corps, 1);
+                Assert.Equal(26, shown.Length);
+                Assert.Equal("札幌市", shown[0]);
                 Assert.Equal(0, app.Results.GetRowCount());
                 Assert.Equal("都道府県を選択して下さい", MainFormDriver.Private(app.Results, "blankText1"));
             }
