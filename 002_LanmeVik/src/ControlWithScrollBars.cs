@@ -13,6 +13,8 @@ namespace LanmeVik
     {
         private VScrollBar vScrollBar = new VScrollBar();
         private HScrollBar hScrollBar = new HScrollBar();
+        private bool vScroll;
+        private bool hScroll;
 
         /// <summary>
         /// The client area left free by the scroll bars.
@@ -49,14 +51,14 @@ namespace LanmeVik
 
         protected bool VScroll
         {
-            get { return vScrollBar.Visible; }
-            set { vScrollBar.Visible = value; }
+            get { return vScroll; }
+            set { vScroll = value; }
         }
 
         protected bool HScroll
         {
-            get { return hScrollBar.Visible; }
-            set { hScrollBar.Visible = value; }
+            get { return hScroll; }
+            set { hScroll = value; }
         }
 
         /// <summary>
@@ -83,6 +85,16 @@ namespace LanmeVik
             ScrollEventType type = (e.Delta > 0) ? ScrollEventType.SmallDecrement : ScrollEventType.SmallIncrement;
             OnScroll(new ScrollEventArgs(type, oldValue, newValue, ScrollOrientation.VerticalScroll));
             Invalidate();
+        }
+
+        protected override void OnInvalidated(InvalidateEventArgs e)
+        {
+            base.OnInvalidated(e);
+
+            // As on Windows, a bar shows only while its range is larger than a page, so a list
+            // that fits keeps all of its client area.
+            vScrollBar.Visible = vScroll && vScrollBar.Maximum - vScrollBar.Minimum + 1 > vScrollBar.LargeChange;
+            hScrollBar.Visible = hScroll && hScrollBar.Maximum - hScrollBar.Minimum + 1 > hScrollBar.LargeChange;
         }
 
         protected override void OnLayout(LayoutEventArgs levent)

@@ -51,11 +51,19 @@ namespace JSSearch.Tests
             Application.DoEvents();
         }
 
-        public static void Invoke(Control control, string method, EventArgs e)
+        /// <summary>Calls a protected On... method of the object, as the toolkit does.</summary>
+        public static void Invoke(object target, string method, EventArgs e)
         {
-            MethodInfo m = typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
-                ?? typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
-            m.Invoke(control, new object[] { e });
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, new[] { e.GetType() }, null);
+                if (m != null)
+                {
+                    m.Invoke(target, new object[] { e });
+                    return;
+                }
+            }
+            throw new MissingMethodException(target.GetType().Name, method);
         }
 
         public void Press(string name)
@@ -95,28 +103,36 @@ namespace JSSearch.Tests
         }
 
         /// <summary>
-        /// Runs the action and returns the text of the message box it shows, closing the box.
+        /// Runs the action, which opens a modal window, and hands that window to onOpen once it
+        /// shows; onOpen must close it.
         /// </summary>
-        public static string MessageOf(Action action)
+        public static void WhileModal(Action action, Action<Form> onOpen)
         {
-            string text = null;
+            int before = Application.OpenForms.Count;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                if (Application.OpenForms.Count > before)
                 {
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        timer.Stop();
-                        text = (string)Private(f, "msgbox_text");
-                        f.Close();
-                        return;
-                    }
+                    timer.Stop();
+                    onOpen(Application.OpenForms[Application.OpenForms.Count - 1]);
                 }
             };
             timer.Start();
             action();
             timer.Stop();
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs the action and returns the text of the message box it shows, closing it.</summary>
+        public static string MessageOf(Action action)
+        {
+            string text = null;
+            WhileModal(action, box =>
+            {
+                text = (string)Private(box, "msgbox_text");
+                box.Close();
+            });
             return text;
         }
 
