@@ -1736,6 +1736,13 @@ namespace JSSearch
 			printAllPages = true;
 
 			printDocument1.DefaultPageSettings.Landscape = true;
+			// Mono sizes the page from the paper alone and leaves Landscape out, so the paper is
+			// turned for it once; a later preview finds it turned already.
+			PaperSize paper = printDocument1.DefaultPageSettings.PaperSize;
+			if (Type.GetType("Mono.Runtime") != null && paper.Width < paper.Height)
+			{
+				printDocument1.DefaultPageSettings.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
+			}
 			printPreviewControl1.Document = printDocument1;
 			printPreviewControl1.InvalidatePreview();
 			printPreviewControl1.StartPage = 0;

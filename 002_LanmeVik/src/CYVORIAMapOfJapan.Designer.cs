@@ -611,7 +611,7 @@ namespace LanmeVik
             // CYVORIAMapOfJapan
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.labTitle);
             this.Controls.Add(this.lab北海道);
