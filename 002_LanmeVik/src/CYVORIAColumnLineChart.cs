@@ -139,6 +139,9 @@ namespace LanmeVik
             DrawXAxis(g);
             if (hasColumnBar) DrawColumnSeries(g);
             DrawLineSeries(g);
+            // Legends are drawn only when there is a line series; a chart of one column series
+            // alone has none.
+            if (seriesCount > firstLineSeriesIndex) DrawLegends(g);
         }
 
         private void DrawTitle(Graphics g)
