@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using LanmeVik;
 using Xunit;
@@ -81,6 +82,33 @@ namespace JSSearch.Tests
                 Assert.False(chart.GetClickableLegendAt(label2.X, label2.Y - 2 * rowHeight, out nth));  // the column series
                 Assert.False(chart.GetClickableLegendAt(200, 200, out nth));
                 Assert.Equal(-1, nth);
+
+                // a printed legend has no highlight
+                g.Clear(Color.White);
+                chart.Print(new PrintPageEventArgs(g, Rectangle.Empty, Rectangle.Empty, new PageSettings()));
+                Assert.Equal(Color.White.ToArgb(), bitmap.GetPixel(label2.X, label2.Y).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), bitmap.GetPixel(legend.X, legend.Y + 5).ToArgb());
+            }
+        }
+
+        [Fact]
+        public void MapPrintsTheFlaggedPrefecturesInTheirColours()
+        {
+            CYVORIAMapOfJapan map = new CYVORIAMapOfJapan();
+            bool[] found = new bool[49];
+            found[13] = true;
+            map.SetData(found);
+
+            using (Bitmap bitmap = new Bitmap(map.Width, map.Height))
+            using (Graphics g = Graphics.FromImage(bitmap))
+            {
+                g.Clear(Color.White);
+                map.Print(new PrintPageEventArgs(g, Rectangle.Empty, Rectangle.Empty, new PageSettings()));
+                Rectangle tokyo = ((Label)MainFormDriver.Private(map, "lab東京")).Bounds;
+                Rectangle hokkaido = ((Label)MainFormDriver.Private(map, "lab北海道")).Bounds;
+                Assert.Equal(Color.Cyan.ToArgb(), bitmap.GetPixel(tokyo.X + 2, tokyo.Y + 2).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), bitmap.GetPixel(tokyo.X, tokyo.Y + 2).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), bitmap.GetPixel(hokkaido.X + 2, hokkaido.Y + 2).ToArgb());
             }
         }
     }
