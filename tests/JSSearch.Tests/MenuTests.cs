@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,7 +22,7 @@ namespace JSSearch.Tests
                 });
                 Assert.Equal(app.Form.Text, name);
                 Assert.Equal("バージョン 1.0.0.0", version);
-                Assert.Equal(1, Application.OpenForms.Count);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is VersionForm);
             }
         }
 
