@@ -17,7 +17,7 @@ namespace LanmeVik
         private bool hScroll;
 
         /// <summary>
-        /// The client area left free by the scroll bars.
+        /// The area the derived control draws in when it prints.
         /// </summary>
         protected Rectangle displayRect;
         /// <summary>
@@ -95,17 +95,6 @@ namespace LanmeVik
             // that fits keeps all of its client area.
             vScrollBar.Visible = vScroll && vScrollBar.Maximum - vScrollBar.Minimum + 1 > vScrollBar.LargeChange;
             hScrollBar.Visible = hScroll && hScrollBar.Maximum - hScrollBar.Minimum + 1 > hScrollBar.LargeChange;
-        }
-
-        protected override void OnLayout(LayoutEventArgs levent)
-        {
-            base.OnLayout(levent);
-
-            displayRect = ClientRectangle;
-            if (vScrollBar.Visible)
-                displayRect.Width -= vScrollBar.Width;
-            if (hScrollBar.Visible)
-                displayRect.Height -= hScrollBar.Height;
         }
 
         private void ScrollBar_Scroll(object sender, ScrollEventArgs se)
