@@ -426,7 +426,15 @@ namespace JSSearch
 			try
 			{
 				string path = Path.Combine(Application.StartupPath, "Manual.pdf");
-				System.Diagnostics.Process.Start(path);
+				// Mono では文書を直接開けないので、xdg-open に渡す
+				if (Type.GetType("Mono.Runtime") != null)
+				{
+					System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+				}
+				else
+				{
+					System.Diagnostics.Process.Start(path);
+				}
 			}
 			catch
 			{

@@ -1,5 +1,8 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,16 +30,39 @@ namespace JSSearch.Tests
         }
 
         [Fact]
-        public void TheManualTheMenuOpensShipsBesideTheProgramAndExitCloses()
+        public void TheMenuAndTheLabelOpenTheManualBesideTheProgramAndExitCloses()
         {
             string manual = Path.Combine(Application.StartupPath, "Manual.pdf");
             Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(manual), 0, 4));
 
-            using (MainFormDriver app = new MainFormDriver())
+            // an xdg-open first on PATH writes down each path it is handed
+            string bin = Path.Combine(Path.GetTempPath(), "jssearch-xdg");
+            string opened = Path.Combine(bin, "opened");
+            Directory.CreateDirectory(bin);
+            File.Delete(opened);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"" + opened + "\"\n");
+            using (Process chmod = Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")))
+                chmod.WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
             {
-                app.Get<ToolStripMenuItem>("終了XToolStripMenuItem").PerformClick();
-                Application.DoEvents();
-                Assert.True(app.Form.IsDisposed);
+                using (MainFormDriver app = new MainFormDriver())
+                {
+                    app.Get<ToolStripMenuItem>("電子マニュアルHToolStripMenuItem").PerformClick();
+                    app.Press("labViewManual");
+                    for (int i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < 2); i++)
+                        Thread.Sleep(100);
+                    Assert.Equal(new[] { manual, manual }, File.ReadAllLines(opened));
+
+                    app.Get<ToolStripMenuItem>("終了XToolStripMenuItem").PerformClick();
+                    Application.DoEvents();
+                    Assert.True(app.Form.IsDisposed);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
             }
         }
     }
