@@ -113,19 +113,55 @@ namespace JSSearch.Tests
                 Assert.True(list.GetCellAt(100, RowY(0), out col, out row));
                 Assert.Equal(3, row);
 
-                ScrollBar bar = list.VerticalScroll;
-                bar.Value = 160;
-                MainFormDriver.Invoke(bar, "OnScroll", new ScrollEventArgs(ScrollEventType.ThumbPosition, 160));
+                MainFormDriver.Invoke(MainFormDriver.Private(list, "vScrollBar"), "OnScroll", new ScrollEventArgs(ScrollEventType.ThumbPosition, 160));
                 Assert.True(list.GetCellAt(100, RowY(0), out col, out row));
                 Assert.Equal(10, row);
 
                 // the wheel stops where the bar's last page ends
                 for (int i = 0; i < 30; i++)
                     MainFormDriver.Invoke(list, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 100, 100, -120));
+                ScrollBarProperties bar = list.VerticalScroll;
                 Assert.Equal(bar.Maximum - bar.LargeChange + 1, bar.Value);
-                Assert.False(list.HorizontalScroll.Visible);
+                Application.DoEvents();
+                Assert.Equal(bar.Value, ((ScrollBar)MainFormDriver.Private(list, "vScrollBar")).Value);
+                Assert.False(((ScrollBar)MainFormDriver.Private(list, "hScrollBar")).Visible);
                 Assert.True(list.GetCellAt(100, list.ClientSize.Height - 8, out col, out row));
                 Assert.Equal(59, row);
+            }
+        }
+
+        [Fact]
+        public void AnEmptyResultShowsOnScreenWhyItIsEmpty()
+        {
+            using (MainFormDriver app = new MainFormDriver())
+            {
+                app.Press("btnClear");
+                app.ClickPref(48);
+                app.Get<TextBox>("txtFreeWord1").Text = "zzz";
+                app.Press("btnSearch");
+                Application.DoEvents();
+
+                // the screen shows what the list paints afresh: 条件に合うデータはありません
+                CYVORIATableViewer list = app.Results;
+                Assert.Equal(0, list.GetRowCount());
+                byte[] shown = Screenshot(list);
+                list.Refresh();
+                Application.DoEvents();
+                Assert.True(shown.SequenceEqual(Screenshot(list)));
+            }
+        }
+
+        /// <summary>The pixels of the control's client area as the Xvfb screen shows them.</summary>
+        private static byte[] Screenshot(Control control)
+        {
+            Rectangle area = control.RectangleToScreen(control.ClientRectangle);
+            using (Bitmap bitmap = new Bitmap(area.Width, area.Height))
+            using (MemoryStream stream = new MemoryStream())
+            {
+                using (Graphics g = Graphics.FromImage(bitmap))
+                    g.CopyFromScreen(area.Location, Point.Empty, area.Size);
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
+                return stream.ToArray();
             }
         }
 
