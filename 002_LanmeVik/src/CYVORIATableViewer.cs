@@ -60,7 +60,7 @@ namespace LanmeVik
         {
             InitializeComponent();
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
-            toolTip = new ToolTip();
+            toolTip = new ToolTip(components);
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
@@ -97,6 +97,8 @@ namespace LanmeVik
                         // here, and also in PaintOne and GetAsText.
                         if (columns[col].lookup != null)
                             text = columns[col].lookup[(int)cells[col, row]];
+                        else if (columns[col].type == ColumnType.Lookup)
+                            text = ((int)cells[col, row]).ToString();
                         else
                             text = (string)cells[col, row];
 
@@ -188,7 +190,9 @@ namespace LanmeVik
             // Starts one pixel above the header's bottom edge so the first row's top border shares
             // that line. fixedRowHeight is hdrRowHeight + 1, set in EndInit.
             y = marginTop + fixedRowHeight - 1 - VerticalScroll.Value;
-            if (!ClientRectangle.Contains(xAt, yAt))
+            // Rows scrolled up under the header are clipped there by PaintAll, so they are not hit
+            // either.
+            if (!ClientRectangle.Contains(xAt, yAt) || yAt < ClientRectangle.Y + fixedRowHeight)
                 return false;
 
             for (int r = 0; r < nVisRow; r++)
@@ -201,8 +205,8 @@ namespace LanmeVik
                     {
                         col = c;
                         // r counts visible rows only. visibleRows maps it to the data row, and it
-                        // stays null until UpdateVisibility runs, so the index is used as is until
-                        // then.
+                        // is null, and the index used as is, until UpdateVisibility runs and again
+                        // after EndInit or UpdateRowCount.
                         row = visibleRows == null ? r : visibleRows[r];
                         return true;
                     }
@@ -272,7 +276,7 @@ namespace LanmeVik
             // Height of the printed block, counting the header as one extra row. For staRow 0,
             // endRow 9 and rowHeight 16 it is (10 + 1) * 16 = 176.
             int pageHit = (endRow - staRow + 1 + 1) * rowHeight;
-            g.DrawRectangle(Pens.Gray, marginLeft, marginTop, marginLeft + printWidth, marginTop + pageHit);
+            g.DrawRectangle(Pens.Gray, marginLeft, marginTop, printWidth, pageHit);
             printing = false;
         }
 
@@ -524,13 +528,13 @@ namespace LanmeVik
                 else if ((int)value == -1)
                 {
                     state |= ButtonState.Inactive;
-                    // Disabled boxes (-1) get a gray cell background. This uses the screen width
-                    // even while printing.
-                    g.FillRectangle(Brushes.LightGray, x + 1, y + 1, columns[c].width - 1, rowHeight - 1);
+                    // Disabled boxes (-1) get a gray cell background, as wide as the cell in either
+                    // mode.
+                    g.FillRectangle(Brushes.LightGray, x + 1, y + 1, width - 1, rowHeight - 1);
                 }
                 // A 15-pixel check box centered in the column. For a width of 40 it starts at x +
                 // 13 + 1.
-                ControlPaint.DrawCheckBox(g, x + (columns[c].width - 15) / 2 + 1, y + 1, 15, 15, state);
+                ControlPaint.DrawCheckBox(g, x + (width - 15) / 2 + 1, y + 1, 15, 15, state);
             }
 
             // リンク
@@ -554,9 +558,10 @@ namespace LanmeVik
             if (text == null)
                 return;
             string[] lines = text.Split('\n');
-            // Centers the block of lines vertically. Each line takes Font.Height + 2. For a rect
-            // height of 14, Font.Height 12 and one line: (14 - 14) / 2 + 3 = 3.
-            rect.Y = (rect.Height - (Font.Height + 2) * lines.Length) / 2 + 3;
+            // Centers the block of lines vertically inside rect. Each line takes Font.Height + 2.
+            // For a rect at y + 2 with height 14, Font.Height 12 and one line: y + 2 + (14 - 14) / 2
+            // + 1 = y + 3.
+            rect.Y += (rect.Height - (Font.Height + 2) * lines.Length) / 2 + 1;
             for (int i = 0; i < lines.Length; i++)
             {
                 g.DrawString(lines[i], font, brush, rect, format);
@@ -616,6 +621,7 @@ namespace LanmeVik
                 printWidth += printColWidth[c];
 
             nVisRow = nRow;
+            visibleRows = null;
             // Total content height: the header, all rows, and one pixel for the bottom border.
             // With header 16, row 16 and 10 rows it is 16 + 160 + 1 = 177.
             height = hdrRowHeight + rowHeight * (nVisRow) + 1;
@@ -655,8 +661,8 @@ namespace LanmeVik
         /// </summary>
         public void UpdateVisibility()
         {
-            // The array is allocated once, with nRow entries at the time of the first call.
-            if (visibleRows == null)
+            // The array is allocated again whenever it has fewer than nRow entries.
+            if (visibleRows == null || visibleRows.Length < nRow)
                 visibleRows = new int[nRow];
 
             nVisRow = 0;
@@ -683,6 +689,7 @@ namespace LanmeVik
         {
             nRow = rowCount;
             nVisRow = nRow;
+            visibleRows = null;
             height = hdrRowHeight + rowHeight * (nVisRow) + 1;
 
             VScroll = false;

@@ -91,6 +91,87 @@ namespace JSSearch.Tests
             }
         }
 
+        /// <summary>Sets the viewer up with a number column (Lookup with no dictionary) and a check box column.</summary>
+        private static void SetUp(CYVORIATableViewer viewer, int rows)
+        {
+            viewer.SetCount(2, rows);
+            viewer.SetColumn(0, 60, "HH", CYVORIATextAlign.Left);
+            viewer.SetColumn(1, 40, "", CYVORIATextAlign.Center);
+            viewer.SetColumnType(0, CYVORIATableViewer.ColumnType.Lookup);
+            viewer.SetColumnType(1, CYVORIATableViewer.ColumnType.Select);
+            for (int r = 0; r < rows; r++)
+            {
+                viewer.SetValue(0, r, r);
+                viewer.SetValue(1, r, 0);
+            }
+            viewer.EndInit();
+        }
+
+        [Fact]
+        public void TableViewerMapsRowsAfterCountChangesAndHitsNoRowUnderItsHeader()
+        {
+            using (Form form = new Form())
+            {
+                CYVORIATableViewer viewer = new CYVORIATableViewer { Size = new Size(200, 60) };
+                form.Controls.Add(viewer);
+                form.Show();
+                SetUp(viewer, 2);
+                viewer.SetVisible(0, false);
+                viewer.UpdateVisibility();
+                Assert.Equal(new[] { "1" }, MainFormDriver.Shown(viewer, 0));
+
+                // a filtered table set up again larger, then filtered
+                SetUp(viewer, 10);
+                viewer.UpdateVisibility();
+                viewer.SetVisible(0, false);
+                viewer.UpdateVisibility();
+                viewer.UpdateRowCount(3);
+                Assert.Equal(new[] { "0", "1", "2" }, MainFormDriver.Shown(viewer, 0));
+
+                // hovering a number in the first row's column, then clicking the header over
+                // the first row's check box once the rows are scrolled up by one
+                MainFormDriver.Invoke(viewer, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 20, 24, 0));
+                int col, row;
+                Assert.True(viewer.GetCellAt(20, 24, out col, out row));
+                Assert.Equal(0, row);
+                viewer.VerticalScroll.Value = 16;
+                MainFormDriver.Press(viewer, 80, 8);
+                Assert.Equal(0, viewer.GetValue(1, 0));
+                MainFormDriver.Press(viewer, 80, 24);
+                Assert.Equal(1, viewer.GetValue(1, 1));
+            }
+        }
+
+        [Fact]
+        public void TableViewerPrintsHeaderAndFrameInsideItsMargins()
+        {
+            CYVORIATableViewer viewer = new CYVORIATableViewer();
+            SetUp(viewer, 2);
+            viewer.SetMargin(30, 20, 0, 0);
+            using (Bitmap bitmap = new Bitmap(200, 120))
+            using (Graphics g = Graphics.FromImage(bitmap))
+            {
+                g.Clear(Color.White);
+                viewer.Print(new PrintPageEventArgs(g, Rectangle.Empty, Rectangle.Empty, new PageSettings()), 0, 1);
+                // the frame spans the 100 pixels of columns and the header and two rows of 16
+                Assert.Equal(Color.Gray.ToArgb(), bitmap.GetPixel(20 + 100, 30 + 8).ToArgb());
+                Assert.Equal(Color.Gray.ToArgb(), bitmap.GetPixel(20 + 50, 30 + 48).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), bitmap.GetPixel(20 + 120, 30 + 8).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), bitmap.GetPixel(20 + 50, 30 + 78).ToArgb());
+                // the header text stands in the header row, not in the margin above it
+                bool inMargin = false, inHeader = false;
+                for (int x = 20; x < 80; x++)
+                    for (int y = 0; y < 46; y++)
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.3f)
+                        {
+                            inMargin |= y < 30;
+                            inHeader |= y > 30;
+                        }
+                Assert.False(inMargin);
+                Assert.True(inHeader);
+            }
+        }
+
         [Fact]
         public void MapPrintsTheFlaggedPrefecturesInTheirColours()
         {
