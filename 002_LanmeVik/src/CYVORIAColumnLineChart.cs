@@ -197,6 +197,7 @@ namespace LanmeVik
                 strFormat = new StringFormat();
                 strFormat.Alignment = StringAlignment.Far;
                 g.DrawString(text, this.Font, Brushes.Black, strRect, strFormat);
+                strFormat.Dispose();
 
                 //2軸Yスケールの値
                 if (this.hasY2Axis)
@@ -208,6 +209,7 @@ namespace LanmeVik
                     strFormat = new StringFormat();
                     strFormat.Alignment = StringAlignment.Near;
                     g.DrawString(text, this.Font, Brushes.Black, strRect, strFormat);
+                    strFormat.Dispose();
                 }
             }
         }

@@ -249,9 +249,11 @@ namespace LanmeVik
 			// Move the text six pixels down so it sits roughly centred in the 22-pixel cell.
 			rect.Offset(0, 6);
 
-			StringFormat sf = new StringFormat();
-			sf.Alignment = StringAlignment.Center;
-			g.DrawString(this.items[nth].name, this.Font, brush, rect, sf);
+			using (StringFormat sf = new StringFormat())
+			{
+				sf.Alignment = StringAlignment.Center;
+				g.DrawString(this.items[nth].name, this.Font, brush, rect, sf);
+			}
 		}
 
 		private void DrawFocus(Graphics g, int nth, Brush brush)
