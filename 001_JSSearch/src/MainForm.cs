@@ -429,7 +429,11 @@ namespace JSSearch
 				// Mono では文書を直接開けないので、xdg-open に渡す
 				if (Type.GetType("Mono.Runtime") != null)
 				{
-					System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+					// xdg-open は開けなかったことを終了コードで返すので、終わるのを待って知らせる
+					System.Diagnostics.Process p = System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+					p.SynchronizingObject = this;
+					p.Exited += new EventHandler(ManualViewer_Exited);
+					p.EnableRaisingEvents = true;
 				}
 				else
 				{
@@ -438,8 +442,21 @@ namespace JSSearch
 			}
 			catch
 			{
-				
+				ShowManualError();
 			}
+		}
+
+		private void ManualViewer_Exited(object sender, EventArgs e)
+		{
+			if (((System.Diagnostics.Process)sender).ExitCode != 0)
+			{
+				ShowManualError();
+			}
+		}
+
+		private void ShowManualError()
+		{
+			MessageBox.Show(this, "電子マニュアルを開けません。\nPDFを表示するアプリケーションがインストールされているかご確認ください。", "電子マニュアル", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 		}
 
 		private void バージョン情報AToolStripMenuItem_Click(object sender, EventArgs e)

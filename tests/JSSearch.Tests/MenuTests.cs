@@ -55,6 +55,24 @@ namespace JSSearch.Tests
                         Thread.Sleep(100);
                     Assert.Equal(new[] { manual, manual }, File.ReadAllLines(opened));
 
+                    // an xdg-open that finds no viewer ends with a status other than 0
+                    File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\nexit 3\n");
+                    string message = null;
+                    MainFormDriver.WhileModal(() =>
+                    {
+                        app.Press("labViewManual");
+                        for (int i = 0; i < 50 && message == null; i++)
+                        {
+                            Thread.Sleep(100);
+                            Application.DoEvents();
+                        }
+                    }, box =>
+                    {
+                        message = (string)MainFormDriver.Private(box, "msgbox_text");
+                        box.Close();
+                    });
+                    Assert.StartsWith("電子マニュアルを開けません。", message);
+
                     app.Get<ToolStripMenuItem>("終了XToolStripMenuItem").PerformClick();
                     Application.DoEvents();
                     Assert.True(app.Form.IsDisposed);
