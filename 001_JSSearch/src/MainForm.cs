@@ -1598,7 +1598,7 @@ namespace JSSearch
 		private bool Match案件名(string text, string data)
 		{
 			string[] zenkaku = new string[] { "１", "２", "３", "４", "５", "６", "７", "８", "９" };
-			string[] hankaku = new string[] { "一", "二", "三", "四", "五", "六", "七", "八", "九" };
+			string[] kansuji = new string[] { "一", "二", "三", "四", "五", "六", "七", "八", "九" };
 			if (text == "")
 			{
 				return true;
@@ -1618,11 +1618,11 @@ namespace JSSearch
 			
 			for(int i=0; i<9; i++)
 			{
-				if (data.Contains(text.Replace(zenkaku[i], hankaku[i])))
+				if (data.Contains(text.Replace(zenkaku[i], kansuji[i])))
 				{
 					return true;
 				}
-				if (data.Contains(text.Replace(hankaku[i], zenkaku[i])))
+				if (data.Contains(text.Replace(kansuji[i], zenkaku[i])))
 				{
 					return true;
 				}

@@ -98,9 +98,9 @@ namespace LanmeVik
                 // 色を塗る
                 if (prefs[i].BackColor != Color.White)
                 {
-                    using (Brush brStepZero = new SolidBrush(colors[i]))
+                    using (Brush fillBrush = new SolidBrush(colors[i]))
                     {
-                        g.FillRectangle(brStepZero, r);
+                        g.FillRectangle(fillBrush, r);
                     }
                 }
 

@@ -275,8 +275,8 @@ namespace LanmeVik
 
             // Height of the printed block, counting the header as one extra row. For staRow 0,
             // endRow 9 and rowHeight 16 it is (10 + 1) * 16 = 176.
-            int pageHit = (endRow - staRow + 1 + 1) * rowHeight;
-            g.DrawRectangle(Pens.Gray, marginLeft, marginTop, printWidth, pageHit);
+            int pageHeight = (endRow - staRow + 1 + 1) * rowHeight;
+            g.DrawRectangle(Pens.Gray, marginLeft, marginTop, printWidth, pageHeight);
             printing = false;
         }
 
