@@ -188,7 +188,7 @@ namespace JSSearch
 
 				// Column 0 holds the prefecture code 1 to 48, the key of prefsLookupS and of the
 				// selection array in cyvoriaPrefSelector1_MouseDown.
-				cyvoriaCorpSelector.SetValue(0, i, (int)dr.GetByte(1));
+				cyvoriaCorpSelector.SetValue(0, i, dr.GetByte(1));
 				cyvoriaCorpSelector.SetValue(1, i, dr.GetInt32(3));
 				// The check column starts at the negated value of column 4. The clear handlers
 				// never change rows whose value is -1.
@@ -1427,11 +1427,9 @@ namespace JSSearch
 			}
 			
 			string sql = "AND ";
-			decimal d;
 			if (sta != "")
 			{
-				d = decimal.Parse(sta);
-				sta = d.ToString();
+				sta = decimal.Parse(sta).ToString();
 				sql += "受注金額 >= " + sta + " ";
 			}
 			if ( (sta != "") && (end != ""))
